@@ -1,0 +1,9 @@
+namespace search
+{
+internal static class Program {
+    internal static void Main() {
+		_SmallBasicProgram._Main();
+    }
+}
+
+}
