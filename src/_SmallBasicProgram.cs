@@ -1,8 +1,5 @@
 using System;
 using Microsoft.SmallBasic.Library.Internal;
-using LV = Microsoft.SmallBasic.Library.LateBinding;
-using SLib = Microsoft.SmallBasic.Library;
-using search;
 namespace search
 {
 internal sealed class _SmallBasicProgram {

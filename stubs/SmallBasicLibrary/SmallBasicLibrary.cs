@@ -70,8 +70,6 @@ public static class Math {
 		return (Primitive)(double)Random.Shared.Next(1, (int)maxNumber.Number + 1);
     }
 }
-public static class LateBinding {
-}
 
 }
 namespace Microsoft.SmallBasic.Library.Internal
